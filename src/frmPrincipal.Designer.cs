@@ -404,5 +404,56 @@ namespace ConfiguracionCajetin
                     A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3737)
                 });
         }
+
+        private void InitializeComponent()
+        {
+            this.grid_Otras = new System.Windows.Forms.DataGridView();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_Otras)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grid_Otras
+            // 
+            this.grid_Otras.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grid_Otras.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Column1,
+            this.Column2,
+            this.Column3});
+            this.grid_Otras.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid_Otras.Location = new System.Drawing.Point(0, 0);
+            this.grid_Otras.Name = "grid_Otras";
+            this.grid_Otras.Size = new System.Drawing.Size(584, 461);
+            this.grid_Otras.TabIndex = 0;
+            // 
+            // Column1
+            // 
+            this.Column1.Name = "Column1";
+            // 
+            // Column2
+            // 
+            this.Column2.Name = "Column2";
+            // 
+            // Column3
+            // 
+            this.Column3.Name = "Column3";
+            // 
+            // frmPrincipal
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(584, 461);
+            this.Controls.Add(this.grid_Otras);
+            this.Name = "frmPrincipal";
+            ((System.ComponentModel.ISupportInitialize)(this.grid_Otras)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.DataGridView grid_Otras;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
     }
 }

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace ConfiguracionCajetin
+{
+    public partial class frmPrincipal : Form
+    {
+        public frmPrincipal()
+        {
+            InitializeComponent();
+            CargarGridOtras();
+        }
+    }
+}
